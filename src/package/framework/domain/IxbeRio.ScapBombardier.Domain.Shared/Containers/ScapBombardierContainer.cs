@@ -1,0 +1,8 @@
+using Volo.Abp.BlobStoring;
+
+namespace IxbeRio.ScapBombardier.Containers;
+
+[BlobContainerName("scap-bombardier")]
+public class ScapBombardierContainer
+{
+}

@@ -1,0 +1,11 @@
+namespace IxbeRio.ScapBombardier.Landing;
+
+public static class ConflConsts
+{
+    private const string DefaultSorting = "{0}AcType asc";
+
+    public static string GetDefaultSorting(bool withEntityName)
+    {
+        return string.Format(DefaultSorting, withEntityName ? "Confl." : string.Empty);
+    }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Localization;
+
+namespace IxbeRio.ScapBombardier.Localization;
+
+[LocalizationResourceName("ScapBombardier")]
+public class ScapBombardierResource
+{
+}

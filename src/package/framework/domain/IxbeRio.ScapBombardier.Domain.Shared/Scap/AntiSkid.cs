@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum AntiSkid
+{
+    On = 0,
+    PartiallyOff = 1
+}

@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum AntiSkidControlBox
+{
+    Normal = 0
+}

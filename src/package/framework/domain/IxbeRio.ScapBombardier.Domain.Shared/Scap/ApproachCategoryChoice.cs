@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum ApproachCategoryChoice
+{
+    NormalApproach = 0
+}

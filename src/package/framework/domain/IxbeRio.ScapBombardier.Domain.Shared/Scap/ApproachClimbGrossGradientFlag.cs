@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum ApproachClimbGrossGradientFlag
+{
+    Normal = 0,
+    SelectedAirGradientValue = 1
+}

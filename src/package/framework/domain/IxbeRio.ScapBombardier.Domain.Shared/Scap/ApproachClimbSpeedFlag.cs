@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum ApproachClimbSpeedFlag
+{
+    Normal = 0
+}

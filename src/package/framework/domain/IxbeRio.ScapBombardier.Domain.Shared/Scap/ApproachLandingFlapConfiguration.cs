@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum ApproachLandingFlapConfiguration
+{
+    Normal = 0,
+    ShortFieldReducedVref = 1
+}

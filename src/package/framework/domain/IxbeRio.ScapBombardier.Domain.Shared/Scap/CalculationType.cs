@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum CalculationType
+{
+    FirstPrinciple = 1
+}

@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum FlapsFault
+{
+    NormalOperation = 0,
+    FlapsOperationAtHalfSpeed = 1
+}

@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum HorizontalDistanceFrom50FeetAboveThresholdToTouchdownFlag
+{
+    Normal = 0
+}

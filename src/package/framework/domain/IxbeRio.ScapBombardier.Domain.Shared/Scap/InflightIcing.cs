@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum InflightIcing
+{
+    No = 0,
+    Yes = 1
+}

@@ -1,0 +1,8 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum LandingGearPositionForApproachLandingGoAround
+{
+    Normal = 0,
+
+    Extended = 1
+}

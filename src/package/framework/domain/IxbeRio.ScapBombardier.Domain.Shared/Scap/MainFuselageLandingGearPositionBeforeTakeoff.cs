@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum MainFuselageLandingGearPositionBeforeTakeoff
+{
+    Extended = 0
+}

@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum PropellerRpmForNoiseAbatementFlag
+{
+    Normal = 0
+}

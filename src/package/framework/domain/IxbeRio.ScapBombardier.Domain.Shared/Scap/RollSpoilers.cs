@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum RollSpoilers
+{
+    Armed = 0
+}

@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum SelectedMaxComputationalWeightFlag
+{
+    AfmDefinedPerformanceChartLimits = 0,
+    SelectedValue = 1
+}

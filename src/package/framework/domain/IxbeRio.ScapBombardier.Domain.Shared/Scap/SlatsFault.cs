@@ -1,0 +1,7 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum SlatsFault
+{
+    NormalOperation = 0,
+    SlatsOperationAtHalfSpeed = 1
+}

@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum TakeoffFlightPath
+{
+    SecondSegmentPlusFinalClimb = 4
+}

@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum TemperatureInversionFlag
+{
+    NoTemperatureInversion = 0
+}

@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum ThrustReverserDelayFlag
+{
+    RegulatoryDelayOnly = 0
+}

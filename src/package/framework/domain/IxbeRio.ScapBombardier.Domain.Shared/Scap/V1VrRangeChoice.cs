@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum V1VrRangeChoice
+{
+    FullAfmRange = 0
+}

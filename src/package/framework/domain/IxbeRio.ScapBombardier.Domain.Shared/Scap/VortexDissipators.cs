@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum VortexDissipators
+{
+    Off = 0
+}

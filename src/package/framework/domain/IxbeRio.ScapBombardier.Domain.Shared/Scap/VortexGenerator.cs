@@ -1,0 +1,6 @@
+namespace IxbeRio.ScapBombardier.Scap;
+
+public enum VortexGenerator
+{
+    NotInstalled = 0
+}

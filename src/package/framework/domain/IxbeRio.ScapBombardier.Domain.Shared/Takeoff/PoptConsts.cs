@@ -1,0 +1,11 @@
+namespace IxbeRio.ScapBombardier.Takeoff;
+
+public static class PoptConsts
+{
+    private const string DefaultSorting = "{0}AcType asc";
+
+    public static string GetDefaultSorting(bool withEntityName)
+    {
+        return string.Format(DefaultSorting, withEntityName ? "Popt." : string.Empty);
+    }
+}
