@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace IxbeRio.AircraftManagement;
+
+public class AircraftManagementManufacturerAbstractionsModule : AbpModule
+{
+}

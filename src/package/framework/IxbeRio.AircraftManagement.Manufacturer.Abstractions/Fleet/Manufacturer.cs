@@ -1,0 +1,6 @@
+namespace IxbeRio.AircraftManagement.Fleet;
+
+public enum Manufacturer
+{
+    Bombardier = 0
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.DependencyInjection;
+
+namespace IxbeRio.AircraftManagement.Providers;
+
+public abstract class ManufactureredEnumDefinitionProvider : ITransientDependency
+{
+    public abstract void Define(IManufactureredEnumDefinitionContext context);
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace IxbeRio.EntitySnapshot;
+
+public class EntitySnapshotSharedModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace IxbeRio.ScapCommon;
+
+public class ScapCommonDomainSharedModule : AbpModule
+{
+}
