@@ -1,5 +1,4 @@
 // Stand-in for ABP's Volo.Abp.Features: feature definitions, defined by the registered providers.
-using System;
 using System.Collections.Generic;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
@@ -71,24 +70,18 @@ public class FeatureDefinition
 public class FeatureDefinitionManager : IFeatureDefinitionContext, ITransientDependency
 {
     private readonly List<FeatureGroupDefinition> _groups = new List<FeatureGroupDefinition>();
-    private readonly Lazy<List<FeatureGroupDefinition>> _definedGroups;
 
     public FeatureDefinitionManager(IEnumerable<FeatureDefinitionProvider> providers)
     {
-        _definedGroups = new Lazy<List<FeatureGroupDefinition>>(() =>
+        foreach (var provider in providers)
         {
-            foreach (var provider in providers)
-            {
-                provider.Define(this);
-            }
-
-            return _groups;
-        });
+            provider.Define(this);
+        }
     }
 
     public IReadOnlyList<FeatureGroupDefinition> GetGroups()
     {
-        return _definedGroups.Value;
+        return _groups;
     }
 
     public FeatureGroupDefinition AddGroup(string name, LocalizableString displayName)

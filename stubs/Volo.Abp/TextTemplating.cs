@@ -52,13 +52,15 @@ public class TemplateDefinition
 public class TemplateRenderer : ITemplateDefinitionContext, ITransientDependency
 {
     private readonly Dictionary<string, TemplateDefinition> _definitions = new Dictionary<string, TemplateDefinition>();
-    private readonly IEnumerable<TemplateDefinitionProvider> _providers;
     private readonly VirtualFileReader _virtualFileReader;
 
     public TemplateRenderer(IEnumerable<TemplateDefinitionProvider> providers, VirtualFileReader virtualFileReader)
     {
-        _providers = providers;
         _virtualFileReader = virtualFileReader;
+        foreach (var provider in providers)
+        {
+            provider.Define(this);
+        }
     }
 
     public void Add(params TemplateDefinition[] definitions)
@@ -71,14 +73,6 @@ public class TemplateRenderer : ITemplateDefinitionContext, ITransientDependency
 
     public async Task<string> RenderAsync(string templateName, object model = null)
     {
-        if (_definitions.Count == 0)
-        {
-            foreach (var provider in _providers)
-            {
-                provider.Define(this);
-            }
-        }
-
         if (!_definitions.TryGetValue(templateName, out var definition))
         {
             throw new InvalidOperationException($"Undefined template: {templateName}");
