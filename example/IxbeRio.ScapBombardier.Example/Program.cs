@@ -17,7 +17,9 @@ using Volo.Abp.Features;
 using Volo.Abp.Localization.ExceptionHandling;
 using Volo.Abp.TextTemplating;
 
-var services = new ServiceCollection().AddApplication<ScapBombardierDomainSharedModule>().BuildServiceProvider();
+var application = new ServiceCollection().AddApplication<ScapBombardierDomainSharedModule>();
+application.Initialize(application.Services.BuildServiceProvider());
+var services = application.ServiceProvider;
 var localizerFactory = services.GetRequiredService<IStringLocalizerFactory>();
 
 foreach (var group in services.GetRequiredService<FeatureDefinitionManager>().GetGroups())

@@ -11,7 +11,7 @@ namespace Volo.Abp;
 
 public static class AbpApplicationServiceCollectionExtensions
 {
-    public static IServiceCollection AddApplication<TStartupModule>(this IServiceCollection services)
+    public static IAbpApplicationWithExternalServiceProvider AddApplication<TStartupModule>(this IServiceCollection services)
         where TStartupModule : AbpModule
     {
         var moduleTypes = new List<Type>();
@@ -30,7 +30,7 @@ public static class AbpApplicationServiceCollectionExtensions
             module.ConfigureServices(context);
         }
 
-        return services;
+        return new AbpApplicationWithExternalServiceProvider(services);
     }
 
     private static void AddModuleType(Type moduleType, List<Type> moduleTypes)
@@ -69,5 +69,32 @@ public static class AbpApplicationServiceCollectionExtensions
                 services.AddTransient(serviceType, type);
             }
         }
+    }
+}
+
+public interface IAbpApplicationWithExternalServiceProvider
+{
+    IServiceCollection Services { get; }
+
+    IServiceProvider ServiceProvider { get; }
+
+    void Initialize(IServiceProvider serviceProvider);
+}
+
+internal class AbpApplicationWithExternalServiceProvider : IAbpApplicationWithExternalServiceProvider
+{
+    public IServiceCollection Services { get; }
+
+    public IServiceProvider ServiceProvider { get; private set; }
+
+    public AbpApplicationWithExternalServiceProvider(IServiceCollection services)
+    {
+        Services = services;
+    }
+
+    // No module here has an application initialization step, so initializing only sets the service provider.
+    public void Initialize(IServiceProvider serviceProvider)
+    {
+        ServiceProvider = serviceProvider;
     }
 }

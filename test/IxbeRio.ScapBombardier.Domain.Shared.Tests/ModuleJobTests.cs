@@ -21,8 +21,14 @@ namespace IxbeRio.ScapBombardier;
 
 public class ModuleJobTests
 {
-    private readonly IServiceProvider _services =
-        new ServiceCollection().AddApplication<ScapBombardierDomainSharedModule>().BuildServiceProvider();
+    private readonly IServiceProvider _services;
+
+    public ModuleJobTests()
+    {
+        var application = new ServiceCollection().AddApplication<ScapBombardierDomainSharedModule>();
+        application.Initialize(application.Services.BuildServiceProvider());
+        _services = application.ServiceProvider;
+    }
 
     private IStringLocalizerFactory LocalizerFactory => _services.GetRequiredService<IStringLocalizerFactory>();
 
