@@ -1,6 +1,7 @@
 using IxbeRio.AircraftManagement.Fleet;
 using IxbeRio.AircraftManagement.Providers;
 using IxbeRio.ScapBombardier.Basis;
+using IxbeRio.ScapBombardier.Localization;
 
 namespace IxbeRio.ScapBombardier.AircraftTypeColumnDefinitions;
 
@@ -8,7 +9,7 @@ public class BombardierAircraftTypeColumnDefinitionProvider : ManufactureredEnum
 {
     public override void Define(IManufactureredEnumDefinitionContext context)
     {
-        context.AddDefinition(typeof(AcType), typeof(Localization.ScapBombardierResource), Manufacturer.Bombardier);
-        context.AddDefinition(typeof(EngineType), typeof(Localization.ScapBombardierResource), Manufacturer.Bombardier);
+        context.AddDefinition(typeof(AcType), typeof(ScapBombardierResource), Manufacturer.Bombardier);
+        context.AddDefinition(typeof(EngineType), typeof(ScapBombardierResource), Manufacturer.Bombardier);
     }
 }
